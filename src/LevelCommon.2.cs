@@ -1,0 +1,40 @@
+using UnityEngine;
+
+public class ChapterBG : MonoBehaviour
+{
+    private void OnEnable()
+    {
+        // Subscribes while enabled and unsubscribes on disable, so a disabled background never
+        // reacts.
+        ChapterMgr.OnChapterChange += OnChapterChange;
+    }
+
+    private void OnDisable()
+    {
+        ChapterMgr.OnChapterChange -= OnChapterChange;
+    }
+
+    void OnChapterChange()
+    {
+        // Shows only the child whose name equals the chapter prefix; every other child is hidden.
+        var ch = Sngltn<ChapterMgr>.Instance.GetChapter(-1);
+        foreach (Transform child in transform)
+        {
+            var go = child.gameObject;
+            go.SetActive(go.name.Equals(ch.prefix));
+        }
+    }
+}
+
+public class LevelSelectController : MonoBehaviour
+{
+    void Start()
+    {
+        
+    }
+
+    void Update()
+    {
+        
+    }
+}
