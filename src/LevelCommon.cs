@@ -12,3 +12,42 @@ public abstract class Callbackable : MonoBehaviour
 public class LevelCommon : MonoBehaviour
 {
 }
+
+public class ChapterBG : MonoBehaviour
+{
+    private void OnEnable()
+    {
+        // Subscribes while enabled and unsubscribes on disable, so a disabled background never
+        // reacts.
+        ChapterMgr.OnChapterChange += OnChapterChange;
+    }
+
+    private void OnDisable()
+    {
+        ChapterMgr.OnChapterChange -= OnChapterChange;
+    }
+
+    void OnChapterChange()
+    {
+        // Shows only the child whose name equals the chapter prefix; every other child is hidden.
+        var ch = Sngltn<ChapterMgr>.Instance.GetChapter(-1);
+        foreach (Transform child in transform)
+        {
+            var go = child.gameObject;
+            go.SetActive(go.name.Equals(ch.prefix));
+        }
+    }
+}
+
+public class LevelSelectController : MonoBehaviour
+{
+    void Start()
+    {
+        
+    }
+
+    void Update()
+    {
+        
+    }
+}
