@@ -4,7 +4,7 @@ public class Chapter
     public string prefix;
 }
 
-public class ChapterMgr : Sngltn<ChapterMgr>
+public class ChapterMgr : MonoSingleton<ChapterMgr>
 {
     public static event System.Action OnChapterChange;
 

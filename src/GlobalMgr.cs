@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using MoreMountains.CorgiEngine;
     
-public class GlobalMgr : Sngltn<GlobalMgr>
+public class GlobalMgr : MonoSingleton<GlobalMgr>
 {
     public static bool Instantiated = false;
 

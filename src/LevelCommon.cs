@@ -30,7 +30,7 @@ public class ChapterBG : MonoBehaviour
     void OnChapterChange()
     {
         // Shows only the child whose name equals the chapter prefix; every other child is hidden.
-        var ch = Sngltn<ChapterMgr>.Instance.GetChapter(-1);
+        var ch = MonoSingleton<ChapterMgr>.Instance.GetChapter(-1);
         foreach (Transform child in transform)
         {
             var go = child.gameObject;

@@ -3,7 +3,7 @@ using UnityEngine;
 /// <summary>
 /// As the object wakes, holds it as the static Instance of T, then calls SingletonAwake.
 /// </summary>
-public class Sngltn<T> : MonoBehaviour where T : Sngltn<T>
+public class MonoSingleton<T> : MonoBehaviour where T : MonoSingleton<T>
 {
     public static T Instance { get; private set; }
 
